@@ -8,8 +8,8 @@ namespace QuasaLia.WADAL
         // Runs sql with parameters @0, @1, ... and returns its first value.
         public static object Scalar(string sql, params object[] args)
         {
-            using (var conn = new SqliteConnection(ConfigurationManager.ConnectionStrings["wa"].ConnectionString))
-            using (var cmd = new SqliteCommand(sql, conn))
+            using (SqliteConnection conn = new SqliteConnection(ConfigurationManager.ConnectionStrings["wa"].ConnectionString))
+            using (SqliteCommand cmd = new SqliteCommand(sql, conn))
             {
                 for (int i = 0; i < args.Length; i++)
                     cmd.Parameters.AddWithValue("@" + i, args[i]);
